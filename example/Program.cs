@@ -1,5 +1,4 @@
 using System;
-using ZwAppAuthManagedWnd;
 
 namespace ZwAppAuthManagedWnd.Example
 {

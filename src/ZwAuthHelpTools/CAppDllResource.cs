@@ -38,13 +38,13 @@ namespace ZwAuthHelpTools
         private const uint IMAGE_BITMAP = 0;
         private const uint IMAGE_ICON = 1;
 
-        [DllImport("kernel32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
+        [DllImport("kernel32.dll", CharSet = CharSet.Unicode)]
         private static extern IntPtr LoadLibraryEx(string lpFileName, IntPtr hFile, uint dwFlags);
 
         [DllImport("user32.dll", CharSet = CharSet.Unicode)]
         private static extern int LoadString(IntPtr hInstance, uint uID, char[] lpBuffer, int nBufferMax);
 
-        [DllImport("user32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
+        [DllImport("user32.dll", CharSet = CharSet.Unicode)]
         private static extern IntPtr LoadImage(IntPtr hInst, string name, uint type, int cx, int cy, uint fuLoad);
 
         [DllImport("user32.dll")]
