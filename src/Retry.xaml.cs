@@ -76,13 +76,13 @@ namespace ZwAppAuthManagedWnd
 
         private void ButtonSkip_Click(object sender, RoutedEventArgs e)
         {
-            m_ActOpt = 2;//Skip
+            m_ActOpt = (int)ActOpt.Skip;
             Close();
         }
 
         private void ButtonRetry_Click(object sender, RoutedEventArgs e)
         {
-            m_ActOpt = 1;//Retry
+            m_ActOpt = (int)ActOpt.Retry;
             Close();
         }
 
