@@ -81,7 +81,7 @@ namespace ZwAppAuthManagedWnd
             catch { }
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void ButtonClose_Click(object sender, RoutedEventArgs e)
         {
             m_ActOpt = (int)ActOpt.Close;
             Close();
@@ -145,10 +145,10 @@ namespace ZwAppAuthManagedWnd
             szFilePath = Path.GetDirectoryName(szFilePath);
             // The activation tool is expected next to the running executable. It is started
             // without waiting for it to exit.
-            string szSeverSoft = szFilePath + "\\ZwAuthHost.exe";
-            if (File.Exists(szSeverSoft))
+            string szAuthHostPath = szFilePath + "\\ZwAuthHost.exe";
+            if (File.Exists(szAuthHostPath))
             {
-                Process.Start(szSeverSoft);
+                Process.Start(szAuthHostPath);
             }
             else
             {
