@@ -153,8 +153,7 @@ namespace ZwAppAuthManagedWnd
             else
             {
                 //Something error
-                string sMsg = ZwAppAuthResources.ID_Trial_CannotFindFile;
-                Message message = new Message(sMsg);
+                Message message = new Message(ZwAppAuthResources.ID_Trial_CannotFindFile);
                 message.Owner = this;
                 message.WindowStartupLocation = WindowStartupLocation.CenterOwner;
                 message.ShowDialog();

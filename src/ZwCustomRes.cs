@@ -72,11 +72,9 @@ namespace ZwAppAuthManagedWnd
         /// </summary>
         public string GetOEMString(string strID)
         {
-            string str = "";
-
             // The returned string is cut at the first NUL character, which drops any padding after
             // the text.
-            str = rs.GetResource(strID, EnumAppResourceType.RT_String, new Size(0, 0)).ToString();
+            string str = rs.GetResource(strID, EnumAppResourceType.RT_String, new Size(0, 0)).ToString();
             int iIndex = str.IndexOf('\0');
             str = str.Substring(0, iIndex);
 
@@ -88,9 +86,7 @@ namespace ZwAppAuthManagedWnd
         /// </summary>
         public object GetOEMIcon(string strID,Size size)
         {
-            object obj = rs.GetResource(strID, EnumAppResourceType.RT_Icon, size);
-            
-            return obj;
+            return rs.GetResource(strID, EnumAppResourceType.RT_Icon, size);
         }
        /// <summary>
        /// load image from Custom dll.
@@ -98,16 +94,12 @@ namespace ZwAppAuthManagedWnd
         public object  GetOEMImage(string strID)
         {
 
-             object obj = rs.GetResource(strID, EnumAppResourceType.RT_Image, new Size(0, 0));
-
-
-            return obj;
+            return rs.GetResource(strID, EnumAppResourceType.RT_Image, new Size(0, 0));
         }
 
         public void setPath()
         {
-            string path = "";
-            path = wrapperObj.ReturnAppCustomResFileName();
+            string path = wrapperObj.ReturnAppCustomResFileName();
             // With no configured file, the fallback is <exe dir>\<culture name>\ZwCustomRes.dll,
             // for example "...\ja-JP\ZwCustomRes.dll". The resource culture takes precedence over
             // the thread culture.
@@ -119,11 +111,11 @@ namespace ZwAppAuthManagedWnd
                 //if culture is empty, must properties in Designer
                 if (ZwAppAuthResources.Culture != null)
                 {
-                    path = path + "\\" + ZwAppAuthResources.Culture.Name.ToString() + "\\ZwCustomRes.dll";
+                    path = path + "\\" + ZwAppAuthResources.Culture.Name + "\\ZwCustomRes.dll";
                 }
                 else
                 {
-                    path = path + "\\" + System.Threading.Thread.CurrentThread.CurrentCulture.Name.ToString() + "\\ZwCustomRes.dll";
+                    path = path + "\\" + System.Threading.Thread.CurrentThread.CurrentCulture.Name + "\\ZwCustomRes.dll";
                 }
             }
             
