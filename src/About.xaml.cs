@@ -39,10 +39,10 @@ namespace ZwAppAuthManagedWnd
                 // The publish-version text goes right after the first "2017". For example, "X
                 // 2017" with "SP1" becomes "X 2017 SP1". If "2017" is missing, or is at position
                 // 0, nothing is inserted.
-                int len = str.IndexOf("2017");
-                if (len > 0)
+                int yearIndex = str.IndexOf("2017");
+                if (yearIndex > 0)
                 {
-                    str = str.Insert(len + 4, " " + ZwAppAuthResources.ID_About_PublishVersion);
+                    str = str.Insert(yearIndex + 4, " " + ZwAppAuthResources.ID_About_PublishVersion);
                 }
             }
             version_year.Text = str;
